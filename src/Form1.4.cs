@@ -79,7 +79,7 @@ namespace SSQWinner
                 //质合比
                 PrimeCount zhb = new PrimeCount();
                 // These box numbers are offset by one from the values they add, so zhb1 allows 0
-                // and zhb6 allows 5. The values are compared with whatever zhb.primecount returns.
+                // and zhb7 allows 6. The values are compared with whatever zhb.primecount returns.
                 List<int> tiaojianprimecount = new List<int>();
                 if (zhb1_cb.Checked)
                 {
@@ -105,9 +105,13 @@ namespace SSQWinner
                 {
                     tiaojianprimecount.Add(5);
                 }
+                if (zhb7_cb.Checked)
+                {
+                    tiaojianprimecount.Add(6);
+                }
                 //大小比
                 DaXiaoBi dxb = new DaXiaoBi();
-                // The same one-off mapping applies here: dxb1 adds 0 through dxb6 adding 5. The
+                // The same one-off mapping applies here: dxb1 adds 0 through dxb7 adding 6. The
                 // list is matched against dxb.primecount on the combination.
                 List<int> tiaojiandaxiaobi = new List<int>();
                 if (dxb1_cb.Checked)
@@ -133,6 +137,10 @@ namespace SSQWinner
                 if (dxb6_cb.Checked)
                 {
                     tiaojiandaxiaobi.Add(5);
+                }
+                if (dxb7_cb.Checked)
+                {
+                    tiaojiandaxiaobi.Add(6);
                 }
                 //偶奇比
                 EvenThanOdd qob = new EvenThanOdd();
@@ -814,13 +822,13 @@ namespace SSQWinner
         private void ylf1_btn_Click(object sender, EventArgs e)
         {
             ShuoMing sm = new ShuoMing();
-            sm.sm_rtb.Text = "1路个数说明：除3余1的数字定义为1路，如04、07、13、30等。";
+            sm.sm_rtb.Text = "1路个数说明：除3余1的数字定义为1路，如04、07、13、31等。";
             sm.ShowDialog();
         }
         private void elf1_btn_Click(object sender, EventArgs e)
         {
             ShuoMing sm = new ShuoMing();
-            sm.sm_rtb.Text = "2路个数说明：除3余2的数字定义为1路，如05、08、14、32等。";
+            sm.sm_rtb.Text = "2路个数说明：除3余2的数字定义为2路，如05、08、14、32等。";
             sm.ShowDialog();
         }
         private void twf1_btn_Click(object sender, EventArgs e)
@@ -844,7 +852,7 @@ namespace SSQWinner
         private void qjbf1_btn_Click(object sender, EventArgs e)
         {
             ShuoMing sm = new ShuoMing();
-            sm.sm_rtb.Text = "区间比说明：共分为3个区间，1-11，12-22，3-33";
+            sm.sm_rtb.Text = "区间比说明：共分为3个区间，1-11，12-22，23-33";
             sm.ShowDialog();
         }
         /// <summary>
