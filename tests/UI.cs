@@ -15,6 +15,7 @@ static class UI
     public static List<string> Said = new List<string>();
     static Queue<Func<Form, Action>> steps = new Queue<Func<Form, Action>>();
     static DateTime last;
+    static bool stuck;
 
     public static string Dir = AppDomain.CurrentDomain.BaseDirectory;
 
@@ -26,6 +27,8 @@ static class UI
         {
             Said.Clear();
             steps.Clear();
+            stuck = false;
+            last = DateTime.Now;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += Tick;
             timer.Start();
@@ -39,6 +42,7 @@ static class UI
         t.Join();
         if (err != null) throw new Exception("test body failed", err);
         Assert.Empty(steps);
+        Assert.False(stuck, "a dialog nobody answered");
     }
 
     static IEnumerable<Form> Cast(this FormCollection forms)
@@ -48,9 +52,8 @@ static class UI
 
     static void Tick(object sender, EventArgs e)
     {
-        if (steps.Count == 0) { last = DateTime.Now; return; }
         Form top = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
-        Action act = top != null && top.Visible ? steps.Peek()(top) : null;
+        Action act = steps.Count > 0 && top != null && top.Visible ? steps.Peek()(top) : null;
         if (act != null)
         {
             // 先出队再动作：动作里弹出的对话框由下一个应答接手
@@ -58,9 +61,12 @@ static class UI
             last = DateTime.Now;
             act();
         }
-        else if ((DateTime.Now - last).TotalSeconds > 20 && top != null && top.Modal)
+        else if (top != null && top.Modal && (DateTime.Now - last).TotalSeconds > 20)
         {
-            top.Close();   // 等不到要应答的对话框：关掉它，Sta 会报未用掉的应答
+            // 没有应答等着它的对话框：关掉，测试失败
+            stuck = true;
+            last = DateTime.Now;
+            top.Close();
         }
     }
 
@@ -117,7 +123,7 @@ static class UI
                 List<ComboBox> boxes = new List<ComboBox>();
                 Find(f, boxes);
                 boxes[1].Text = path;
-                Button(f, f.Text == "Save" ? "Save" : "Open").PerformClick();
+                Button(f, f.Text.StartsWith("Save") ? "Save" : "Open").PerformClick();
             };
         };
     }
