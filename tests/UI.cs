@@ -56,10 +56,10 @@ static class UI
         Action act = steps.Count > 0 && top != null && top.Visible ? steps.Peek()(top) : null;
         if (act != null)
         {
-            // 先出队再动作：动作里弹出的对话框由下一个应答接手
+            // 先出队，动作放到计时器之外去做：动作里弹出的对话框要靠计时器应答
             steps.Dequeue();
             last = DateTime.Now;
-            act();
+            top.BeginInvoke(act);
         }
         else if (top != null && top.Modal && (DateTime.Now - last).TotalSeconds > 20)
         {

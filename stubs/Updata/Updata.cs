@@ -1,7 +1,6 @@
-// 替身：真正的升级程序不在本代码里。这个 Updata.exe 只读出本地 Updata.xml 的版本号和升级服务器上的版本号，
+// 替身：真正的升级程序不在本代码里。这个 Updata.exe 只读出当前目录下 Updata.xml 的版本号和升级服务器上的版本号，
 // 在消息框里同时显示，不下载任何文件。
 using System;
-using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -13,7 +12,7 @@ namespace Updata
         static void Main()
         {
             XmlDocument bendi = new XmlDocument();
-            bendi.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updata.xml"));
+            bendi.Load("Updata.xml");
             string xinxi = "当前版本：" + bendi.DocumentElement.ChildNodes[2].InnerText + "\r\n";
             try
             {
