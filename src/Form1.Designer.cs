@@ -854,7 +854,7 @@ namespace SSQWinner {
 			// 
 			// fanwei_cb
 			// 
-			this.fanwei_cb.Size = new System.Drawing.Size(480, 20);
+			this.fanwei_cb.Size = new System.Drawing.Size(560, 20);
 			this.fanwei_cb.Text = "01 02 03 04 05 06 07 08 09 10 11 12 13 14 15 16 17 18 19 20 21 22 23 24 25 26 27 28 29 30 31 32 33";
 			this.fanwei_cb.Name = "fanwei_cb";
 			// 

@@ -116,6 +116,13 @@ public class GridTests
             UI.Get<CheckBox>(form, "weishaixuanbaohan_cb").Checked = false;
             UI.Click(form, "weishaixuan_btn");
             Assert.Equal(new[] { B, D }, Rows(form));
+
+            // 号码格里不是数字：走出错提示，表格不变
+            UI.Answer(UI.File(UI.Temp("bad.txt", "01 02 0x 04 05 06")), UI.Msg(), UI.Msg());
+            UI.Click(form, "daoruhongqiu_btn");
+            UI.Click(form, "weishaixuan_btn");
+            Assert.Equal(Hint, UI.Said[UI.Said.Count - 1]);
+            Assert.Equal(new[] { "01 02 0x 04 05 06" }, Rows(form));
         });
     }
 
