@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -35,7 +36,7 @@ static class UI
             try { body(); }
             catch (Exception ex) { err = ex; }
             timer.Stop();
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast())) f.Dispose();
+            foreach (Form f in Application.OpenForms.OfType<Form>().ToList()) f.Dispose();
         });
         t.SetApartmentState(ApartmentState.STA);
         t.Start();
@@ -43,11 +44,6 @@ static class UI
         if (err != null) throw new Exception("test body failed", err);
         Assert.Empty(steps);
         Assert.False(stuck, "a dialog nobody answered");
-    }
-
-    static IEnumerable<Form> Cast(this FormCollection forms)
-    {
-        foreach (Form f in forms) yield return f;
     }
 
     static void Tick(object sender, EventArgs e)
