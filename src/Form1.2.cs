@@ -41,6 +41,7 @@ namespace SSQWinner
 					System.IO.StreamReader sr = new System.IO.StreamReader(fileName);
 
 					string text = sr.ReadToEnd();
+					sr.Close();
 					// The split matches only exact CRLF pairs. A file with LF-only endings yields
 					// a single element, so the read of tr[1] throws and the catch reports it. A
 					// trailing newline adds an empty last element, and lines past index 14 are
@@ -152,9 +153,8 @@ namespace SSQWinner
 					this.czw8_cb.Checked = System.Convert.ToBoolean(tr[14].Split(',')[8]);
 					this.czw9_cb.Checked = System.Convert.ToBoolean(tr[14].Split(',')[9]);
 
-					// The reader is closed here, after every field has been applied. The
-					// confirmation appears only when all fifteen lines were read.
-					sr.Close();
+					// The reader was closed right after the read. The confirmation appears only
+					// when all fifteen lines were applied.
 					System.Windows.Forms.MessageBox.Show("读取成功！");
 				}
 			}

@@ -908,8 +908,9 @@ namespace SSQWinner
                 // example "2.结果加载+350注".
                 SaveResult(sabecon);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("软件出错了，详情见：" + ex.Message);
             }
         }
         /// <summary>
@@ -930,20 +931,34 @@ namespace SSQWinner
             {
                 string dizhi = openfd.FileName;
                 StreamReader sr = new StreamReader(dizhi);
-                string readline = sr.ReadLine();
-                // Unlike the filtering import, this reads to the end of the file, making one grid
-                // row per line.
-                while (readline != null)
+                try
                 {
-                    string[] ReadStrArr = readline.Split(' ');
-                    dr = dt.NewRow();
-                    dr["序号"] = count + 1;
-                    // Only the first six space-separated fields are kept and rejoined with single
-                    // spaces. A line like "01 02 03 04 05 06 07" loses its seventh field.
-                    dr["号码"] = ReadStrArr[0].ToString() + " " + ReadStrArr[1].ToString() + " " + ReadStrArr[2].ToString() + " " + ReadStrArr[3].ToString() + " " + ReadStrArr[4].ToString() + " " + ReadStrArr[5].ToString();
-                    dt.Rows.Add(dr);
-                    count++;
-                    readline = sr.ReadLine();
+                    string readline = sr.ReadLine();
+                    // Unlike the filtering import, this reads to the end of the file, making one grid
+                    // row per line.
+                    while (readline != null)
+                    {
+                        string[] ReadStrArr = readline.Split(' ');
+                        dr = dt.NewRow();
+                        dr["序号"] = count + 1;
+                        // Only the first six space-separated fields are kept and rejoined with single
+                        // spaces. A line like "01 02 03 04 05 06 07" loses its seventh field.
+                        dr["号码"] = ReadStrArr[0].ToString() + " " + ReadStrArr[1].ToString() + " " + ReadStrArr[2].ToString() + " " + ReadStrArr[3].ToString() + " " + ReadStrArr[4].ToString() + " " + ReadStrArr[5].ToString();
+                        dt.Rows.Add(dr);
+                        count++;
+                        readline = sr.ReadLine();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    // A blank line or one with fewer than six fields stops the import; the grid
+                    // keeps its rows.
+                    MessageBox.Show("软件出错了，详情见：" + ex.Message);
+                    return;
+                }
+                finally
+                {
+                    sr.Close();
                 }
                 allno_dgv.DataSource = dt;
                 //保存操作

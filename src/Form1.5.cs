@@ -44,6 +44,7 @@ namespace SSQWinner
                 // disappear. A blank line between rules becomes an empty rule whose int.Parse
                 // throws and aborts the filter.
                 string _ReadLine = file.ReadToEnd().Trim();
+                file.Close();
                 // Rules must be separated by CR LF. With bare LF endings the text stays a single
                 // string, the max part then carries the following lines, and int.Parse throws into
                 // the catch below.
@@ -458,11 +459,18 @@ namespace SSQWinner
             }
         }
 
+        //导入条件文件按钮的提示，第一次移入时建好，随窗体释放
+        private ToolTip daorudanmatj_tt;
+
         private void daorudanmatj_btn_MouseEnter(object sender, EventArgs e)
         {
-            // A new ToolTip is created and attached to the import button on every mouse entry. Its
-            // text shows the rule file format: one number group per line, followed by =min-max.
-            ToolTip tt = new ToolTip();
+            // The ToolTip is created on the first mouse entry and reused on later ones. Its text
+            // shows the rule file format: one number group per line, followed by =min-max.
+            if (daorudanmatj_tt == null)
+            {
+                daorudanmatj_tt = new ToolTip(this.components);
+            }
+            ToolTip tt = daorudanmatj_tt;
             tt.AutoPopDelay = 5000;
             tt.InitialDelay = 500;
             tt.ReshowDelay = 500;

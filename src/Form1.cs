@@ -281,6 +281,7 @@ namespace SSQWinner
             this.Pwd = frmLogin.Pwd;
             this.UserName = frmLogin.UserName;
             this.MyQQ = frmLogin.MyQQ;
+            frmLogin.Dispose();
 
             base.SetStyle(ControlStyles.ResizeRedraw, true);
         }
@@ -354,9 +355,9 @@ namespace SSQWinner
                 xmlDOC.XmlResolver = null;
                 xmlDOC.Load(uRl);
                 //取出XML文档里的值版本号
-                string v = xmlDOC.DocumentElement.ChildNodes[2].InnerText.Replace(".", "");
+                string v = xmlDOC.DocumentElement.ChildNodes[2].InnerText;
                 //比较版本号，远程文档里的更大就下载
-                if (int.Parse(v) > int.Parse(this.version.Replace(".", "")))
+                if (new Version(v) > new Version(this.version))
                 {
                     b = true;
                 }

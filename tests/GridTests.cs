@@ -44,6 +44,12 @@ public class GridTests
             Assert.Contains("1.导入红球(导入路径:" + path + ")+4注", File.ReadAllLines(Path.Combine(dir, "结果筛选条件.txt")));
             Assert.Equal(new[] { A, B, C, D }, File.ReadAllLines(Path.Combine(dir, "1(4).txt")));
             Assert.Equal(2, form.bushu);
+
+            // 有空行的文件：报错，表格不变
+            UI.Answer(UI.File(UI.Temp("bad.txt", A, "", B)), UI.Msg());
+            UI.Click(form, "daoruhongqiu_btn");
+            Assert.StartsWith("软件出错了", UI.Said[UI.Said.Count - 1]);
+            Assert.Equal(new[] { A, B, C, D }, Rows(form));
         });
     }
 

@@ -85,14 +85,18 @@ public class MenuTests
         HttpListener server = new HttpListener();
         server.Prefixes.Add("http://localhost:8099/");
         server.Start();
+        string served = "1.0.1";
         ThreadPool.QueueUserWorkItem(_ =>
         {
             try
             {
-                HttpListenerContext ctx = server.GetContext();
-                byte[] xml = Encoding.UTF8.GetBytes("<Updata><Url>x</Url><Name>SSQWinner</Name><Version>1.0.1</Version></Updata>");
-                ctx.Response.OutputStream.Write(xml, 0, xml.Length);
-                ctx.Response.Close();
+                while (true)
+                {
+                    HttpListenerContext ctx = server.GetContext();
+                    byte[] xml = Encoding.UTF8.GetBytes("<Updata><Url>x</Url><Name>SSQWinner</Name><Version>" + served + "</Version></Updata>");
+                    ctx.Response.OutputStream.Write(xml, 0, xml.Length);
+                    ctx.Response.Close();
+                }
             }
             catch (Exception) { }
         });
@@ -107,6 +111,14 @@ public class MenuTests
                 Assert.Equal(new[] { "当前软件版本较旧，即将自动升级到最新版！" }, UI.Said);
                 Assert.True(UpdaterStarted());
                 Assert.True(form.IsDisposed || !form.Visible);
+
+                // 版本号逐段比较：1.1.0 比 1.0.10 新，1.0.10 比 1.1.0 旧
+                served = "1.1.0";
+                form.version = "1.0.10";
+                Assert.True(form.ShiFouGengXin());
+                served = "1.0.10";
+                form.version = "1.1.0";
+                Assert.False(form.ShiFouGengXin());
             });
         }
         finally
