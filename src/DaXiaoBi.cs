@@ -5,7 +5,7 @@ namespace SSQWinner
     /// </summary>
     public class DaXiaoBi
     {
-        public int primecount(int[] red)
+        public int dashuCount(int[] red)
         {
             int count = 0;
             for (int i = 0; i < red.Length; i++)

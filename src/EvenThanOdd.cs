@@ -5,7 +5,7 @@ namespace SSQWinner
     /// </summary>
     public class EvenThanOdd
     {
-        public int eventhanollCount(int[] red)
+        public int eventhanoddCount(int[] red)
         {
             int count = 0;
             for (int i = 0; i < red.Length; i++)

@@ -112,7 +112,7 @@ namespace SSQWinner
                 //大小比
                 DaXiaoBi dxb = new DaXiaoBi();
                 // The same one-off mapping applies here: dxb1 adds 0 through dxb7 adding 6. The
-                // list is matched against dxb.primecount on the combination.
+                // list is matched against dxb.dashuCount on the combination.
                 List<int> tiaojiandaxiaobi = new List<int>();
                 if (dxb1_cb.Checked)
                 {
@@ -145,7 +145,7 @@ namespace SSQWinner
                 //偶奇比
                 EvenThanOdd qob = new EvenThanOdd();
                 // qob1 through qob7 add 0 through 6, which are compared with the result of
-                // qob.eventhanollCount.
+                // qob.eventhanoddCount.
                 List<int> tiaojianqiouzhi = new List<int>();
                 if (qob1_cb.Checked)
                 {
@@ -333,13 +333,13 @@ namespace SSQWinner
                 // not a number throws here, before any combination is built, and the run stops in
                 // the catch.
                 int zonghemin = int.Parse(hz1_cb.Text);
-                int zongheman = int.Parse(hz2_cb.Text);
+                int zonghemax = int.Parse(hz2_cb.Text);
                 //跨度
                 Span kd = new Span();
                 // These are inclusive span bounds. The minimum is compared with element 0 of
                 // kd.GetSpanMinMax and the maximum with element 1.
                 int kuadumin = int.Parse(kd1_cb.Text);
-                int kuaduman = int.Parse(kd2_cb.Text);
+                int kuadumax = int.Parse(kd2_cb.Text);
                 //区间比
                 Area qjb = new Area();
                 // Zone patterns are split on single spaces, and empty pieces are dropped so that
@@ -515,11 +515,11 @@ namespace SSQWinner
                                                     int primecountvalue = zhb.primecount(Redarr);
                                                     if (tiaojianprimecount.Contains(primecountvalue))
                                                     {
-                                                        int daxiaobi = dxb.primecount(Redarr);
+                                                        int daxiaobi = dxb.dashuCount(Redarr);
                                                         if (tiaojiandaxiaobi.Contains(daxiaobi))
                                                         {
-                                                            int eventholl = qob.eventhanollCount(Redarr);
-                                                            if (tiaojianqiouzhi.Contains(eventholl))
+                                                            int eventhanodd = qob.eventhanoddCount(Redarr);
+                                                            if (tiaojianqiouzhi.Contains(eventhanodd))
                                                             {
                                                                 int lianhao = lh.LianHao(Redarr);
                                                                 if (tiaojianlianhao.Contains(lianhao))
@@ -543,12 +543,12 @@ namespace SSQWinner
                                                                                     int zongheVal = zs.sumallValue(Redarr);
                                                                                     // Both ends are inclusive. With bounds 90 and 110, a
                                                                                     // sum of 90 or 110 passes and a sum of 111 fails.
-                                                                                    if (zonghemin <= zongheVal && zongheman >= zongheVal)
+                                                                                    if (zonghemin <= zongheVal && zonghemax >= zongheVal)
                                                                                     {
                                                                                        
                                                                                         // GetSpanMinMax is called twice on the same array,
                                                                                         // once for each element compared.
-                                                                                        if (kuadumin <= kd.GetSpanMinMax(Redarr)[0] && kd.GetSpanMinMax(Redarr)[1] <= kuaduman)
+                                                                                        if (kuadumin <= kd.GetSpanMinMax(Redarr)[0] && kd.GetSpanMinMax(Redarr)[1] <= kuadumax)
                                                                                         {
                                                                                             string qjbStr = qjb.areaRoute(Redarr);
                                                                                             if (tiaojianqujianbiList.Contains(qjbStr))
@@ -631,19 +631,19 @@ namespace SSQWinner
                         // Each line is split on single spaces and its first six fields are parsed.
                         // A line with fewer fields, or with a non-number among the first six,
                         // throws and ends the whole run through the catch.
-                        string[] aa = tiaojiandaoruList[i].Split(' ');
-                        int[] Redarr = { int.Parse(aa[0]), int.Parse(aa[1]), int.Parse(aa[2]), int.Parse(aa[3]), int.Parse(aa[4]), int.Parse(aa[5]) };
+                        string[] noDataArr = tiaojiandaoruList[i].Split(' ');
+                        int[] Redarr = { int.Parse(noDataArr[0]), int.Parse(noDataArr[1]), int.Parse(noDataArr[2]), int.Parse(noDataArr[3]), int.Parse(noDataArr[4]), int.Parse(noDataArr[5]) };
                         int acvalue = ac.ACValue(Redarr);
                         if (tiaojianac.Contains(acvalue))
                         {
                             int primecountvalue = zhb.primecount(Redarr);
                             if (tiaojianprimecount.Contains(primecountvalue))
                             {
-                                int daxiaobi = dxb.primecount(Redarr);
+                                int daxiaobi = dxb.dashuCount(Redarr);
                                 if (tiaojiandaxiaobi.Contains(daxiaobi))
                                 {
-                                    int eventholl = qob.eventhanollCount(Redarr);
-                                    if (tiaojianqiouzhi.Contains(eventholl))
+                                    int eventhanodd = qob.eventhanoddCount(Redarr);
+                                    if (tiaojianqiouzhi.Contains(eventhanodd))
                                     {
                                         int lianhao = lh.LianHao(Redarr);
                                         if (tiaojianlianhao.Contains(lianhao))
@@ -662,9 +662,9 @@ namespace SSQWinner
                                                         if (tiaojiantongweigeshu.Contains(tongweigeshu))
                                                         {
                                                             int zongheVal = zs.sumallValue(Redarr);
-                                                            if (zonghemin <= zongheVal && zongheman >= zongheVal)
+                                                            if (zonghemin <= zongheVal && zonghemax >= zongheVal)
                                                             {
-                                                                if (kuadumin <= kd.GetSpanMinMax(Redarr)[0] && kd.GetSpanMinMax(Redarr)[1] <= kuaduman)
+                                                                if (kuadumin <= kd.GetSpanMinMax(Redarr)[0] && kd.GetSpanMinMax(Redarr)[1] <= kuadumax)
                                                                 {
                                                                     string qjbStr = qjb.areaRoute(Redarr);
                                                                     if (tiaojianqujianbiList.Contains(qjbStr))
@@ -877,15 +877,15 @@ namespace SSQWinner
 
             // With bushu = 3 and 120 grid rows, the snapshot is "3(120).txt". An existing file
             // with the same name is overwritten.
-            StreamWriter swp6 = new StreamWriter(savePathOne + "\\" + bushu + "(" + allno_dgv.Rows.Count.ToString() + ").txt");
+            StreamWriter swhaoma = new StreamWriter(savePathOne + "\\" + bushu + "(" + allno_dgv.Rows.Count.ToString() + ").txt");
             for (int i = 0; i < allno_dgv.Rows.Count; i++)
             {
 
                 // Column 1 is the 号码 (numbers) column, so each line holds one six-number row
                 // exactly as displayed.
-                swp6.WriteLine(allno_dgv.Rows[i].Cells[1].Value.ToString());
+                swhaoma.WriteLine(allno_dgv.Rows[i].Cells[1].Value.ToString());
             }
-            swp6.Close();
+            swhaoma.Close();
             // Callers build their description with the current bushu before calling, so the log
             // entry and snapshot file share one step number. The increment comes last.
             bushu++;
@@ -903,10 +903,10 @@ namespace SSQWinner
                 allno_dgv.DataSource = suoshuitiaojianjieguodt;
                 gj_lb.Text = "共计：" + suoshuitiaojianjieguodt.Rows.Count + " 条数据符合条件!";
                 //保存操作
-                string sabecon = bushu + ".结果加载"+"+" + allno_dgv.Rows.Count.ToString() + "注";
+                string savecon = bushu + ".结果加载"+"+" + allno_dgv.Rows.Count.ToString() + "注";
                 // The description records the step number and the number of rows loaded, for
                 // example "2.结果加载+350注".
-                SaveResult(sabecon);
+                SaveResult(savecon);
             }
             catch (Exception ex)
             {
@@ -962,8 +962,8 @@ namespace SSQWinner
                 }
                 allno_dgv.DataSource = dt;
                 //保存操作
-                string sabecon = bushu + ".导入红球" + "(" + "导入路径:" + dizhi + ")" + "+" + allno_dgv.Rows.Count.ToString() + "注";
-                SaveResult(sabecon);
+                string savecon = bushu + ".导入红球" + "(" + "导入路径:" + dizhi + ")" + "+" + allno_dgv.Rows.Count.ToString() + "注";
+                SaveResult(savecon);
                 MessageBox.Show("导入数据完成！");
             }
         }
@@ -1017,31 +1017,31 @@ namespace SSQWinner
                 gj_lb.Text = "共计：0 条数据符合条件！";
                 //数据缩水
                 SameCount samecount = new SameCount();
-                List<string> intdanmaList = new List<string>();
+                List<string> danmaList = new List<string>();
 
                 //获取选择的范围
-                int danmail = int.Parse(danmamin_cb.Text.Trim());
-                int danmail2 = int.Parse(danmamax_cb.Text.Trim());
+                int danmamin = int.Parse(danmamin_cb.Text.Trim());
+                int danmamax = int.Parse(danmamax_cb.Text.Trim());
 
                 #region 对杀红胆筛选符合条件的号码
                 // The key-number text is trimmed and split on single spaces, and each entry is
                 // kept as a string.
                 for (int i = 0; i < danma_txt.Text.Trim().Split(' ').Length; i++)
                 {
-                    intdanmaList.Add(danma_txt.Text.Trim().Split(' ')[i].ToString());
+                    danmaList.Add(danma_txt.Text.Trim().Split(' ')[i].ToString());
                 }
                 // Later duplicates are removed by string equality, so "05 08 05" becomes "05 08".
                 // The j-- re-examines the element that shifted into the removed slot. "5" and "05"
                 // are different strings, so both are kept.
-                for (int i = 0; i < intdanmaList.Count; i++)
+                for (int i = 0; i < danmaList.Count; i++)
                 {
-                    for (int j = 0; j < intdanmaList.Count; j++)
+                    for (int j = 0; j < danmaList.Count; j++)
                     {
                         if (i < j)
                         {
-                            if (intdanmaList[i] == intdanmaList[j])
+                            if (danmaList[i] == danmaList[j])
                             {
-                                intdanmaList.RemoveAt(j);
+                                danmaList.RemoveAt(j);
                                 j--;
                             }
                         }
@@ -1053,24 +1053,24 @@ namespace SSQWinner
                 int numb = 0;
                 for (int i = 0; i < allno_dgv.Rows.Count; i++)
                 {
-                    string[] aa = allno_dgv.Rows[i].Cells[1].Value.ToString().Split(' ');
-                    int[] numstr = { int.Parse(aa[0]), int.Parse(aa[1]), int.Parse(aa[2]), int.Parse(aa[3]), int.Parse(aa[4]), int.Parse(aa[5]) };
+                    string[] noDataArr = allno_dgv.Rows[i].Cells[1].Value.ToString().Split(' ');
+                    int[] noDataIntArr = { int.Parse(noDataArr[0]), int.Parse(noDataArr[1]), int.Parse(noDataArr[2]), int.Parse(noDataArr[3]), int.Parse(noDataArr[4]), int.Parse(noDataArr[5]) };
                     // Split always returns at least one element, so this count is never zero. An
                     // empty key-number box leaves one "" entry, whose int.Parse fails on the first
                     // row and sends control to the catch.
-                    if (intdanmaList.Count > 0)
+                    if (danmaList.Count > 0)
                     {
                         // The integer array is rebuilt for every row from the same list, so its
                         // contents are identical on each pass.
-                        int[] danmaintarr = new int[intdanmaList.Count];
-                        for (int j = 0; j < intdanmaList.Count; j++)
+                        int[] danmaintarr = new int[danmaList.Count];
+                        for (int j = 0; j < danmaList.Count; j++)
                         {
-                            danmaintarr[j] = int.Parse(intdanmaList[j]);
+                            danmaintarr[j] = int.Parse(danmaList[j]);
                         }
                         // A row is kept when samecount.samecountValue for the row and the key
                         // numbers lies within the inclusive bounds. With bounds 1 and 2, a value
                         // of 0 or 3 drops the row.
-                        if (samecount.samecountValue(numstr, danmaintarr) <= danmail2 && samecount.samecountValue(numstr, danmaintarr) >= danmail)
+                        if (samecount.samecountValue(noDataIntArr, danmaintarr) <= danmamax && samecount.samecountValue(noDataIntArr, danmaintarr) >= danmamin)
                         {
                             DataRow dr = allnoresultdt.NewRow();
                             dr["序号"] = numb + 1;
@@ -1090,8 +1090,8 @@ namespace SSQWinner
                 gj_lb.Text = "共计：" + allnoresultdt.Rows.Count + " 条数据符合条件!";
 
                 //保存操作
-                string sabecon = bushu + ".胆码筛选(胆码：" + danma_txt.Text.Trim() + " 范围:" + danmamin_cb.Text + "-" + danmamax_cb.Text + ")" + "+" + allno_dgv.Rows.Count.ToString() + "注";
-                SaveResult(sabecon);
+                string savecon = bushu + ".胆码筛选(胆码：" + danma_txt.Text.Trim() + " 范围:" + danmamin_cb.Text + "-" + danmamax_cb.Text + ")" + "+" + allno_dgv.Rows.Count.ToString() + "注";
+                SaveResult(savecon);
                 #endregion
             }
             catch (Exception exx)

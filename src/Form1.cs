@@ -349,11 +349,11 @@ namespace SSQWinner
             {
                 XmlDocument XMLDOC = new XmlDocument();
                 XMLDOC.Load("Updata.xml");
-                string uRl = XMLDOC.DocumentElement.ChildNodes[0].InnerText;
+                string url = XMLDOC.DocumentElement.ChildNodes[0].InnerText;
                 //根据地址读取远程的XML文档
                 XmlDocument xmlDOC = new XmlDocument();
                 xmlDOC.XmlResolver = null;
-                xmlDOC.Load(uRl);
+                xmlDOC.Load(url);
                 //取出XML文档里的值版本号
                 string v = xmlDOC.DocumentElement.ChildNodes[2].InnerText;
                 //比较版本号，远程文档里的更大就下载

@@ -17,9 +17,9 @@ public class RuleTests
     {
         Assert.Equal(6, new PrimeCount().primecount(new[] { 1, 2, 3, 5, 7, 11 }));
         Assert.Equal(0, new PrimeCount().primecount(new[] { 4, 6, 8, 9, 10, 33 }));
-        Assert.Equal(6, new DaXiaoBi().primecount(new[] { 17, 18, 19, 20, 21, 33 }));
-        Assert.Equal(1, new DaXiaoBi().primecount(new[] { 1, 2, 3, 15, 16, 17 }));
-        Assert.Equal(4, new EvenThanOdd().eventhanollCount(new[] { 1, 3, 5, 7, 8, 10 }));
+        Assert.Equal(6, new DaXiaoBi().dashuCount(new[] { 17, 18, 19, 20, 21, 33 }));
+        Assert.Equal(1, new DaXiaoBi().dashuCount(new[] { 1, 2, 3, 15, 16, 17 }));
+        Assert.Equal(4, new EvenThanOdd().eventhanoddCount(new[] { 1, 3, 5, 7, 8, 10 }));
         Assert.Equal(3, new SameTail().sametailCount(new[] { 1, 11, 21, 2, 3, 4 }));
         Assert.Equal(4, new SameTail().sametailCount(new[] { 1, 11, 2, 12, 3, 4 }));
         Assert.Equal(0, new SameTail().sametailCount(new[] { 1, 2, 3, 4, 5, 6 }));
