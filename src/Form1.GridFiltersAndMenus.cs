@@ -10,12 +10,10 @@
  * pages or the updater, and exit the application.
  */
 using AlSkin.AlForm;
-using AlSkin.AlWindows;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SSQWinner;
 using AlSkin.AlWindows;
 using System.Data.OleDb;
 using System.Data.SqlClient;
@@ -372,12 +370,12 @@ namespace SSQWinner
                 //加载出号数据
                 for (int i = 0; i < this.chuhao_txt.Text.Trim().Split(' ').Length; i++)
                 {
-                    _chuList.Add(this.chuhao_txt.Text.Trim().Split(' ')[i].ToString());
+                    _chuList.Add(this.chuhao_txt.Text.Trim().Split(' ')[i]);
                 }
                 //加载不出号数据
                 for (int i = 0; i < this.buchuhao_txt.Text.Trim().Split(' ').Length; i++)
                 {
-                    _buchuList.Add(this.buchuhao_txt.Text.Trim().Split(' ')[i].ToString());
+                    _buchuList.Add(this.buchuhao_txt.Text.Trim().Split(' ')[i]);
                 }
                 if (_chuList.Count > 0 && _buchuList.Count > 0)
                 {
@@ -412,7 +410,7 @@ namespace SSQWinner
                         // row passes unchanged. Example: with must-draw "3 7" the target is 2, so
                         // a row is dropped only when this check returns 2 and the inner one
                         // returns more than 0.
-                        if (_sc.samecountValue((_noDataIntArr), (_chuarr)) == _chuarr.Length)//出号匹配
+                        if (_sc.samecountValue(_noDataIntArr, _chuarr) == _chuarr.Length)//出号匹配
                         {
                             if (_sc.samecountValue(_noDataIntArr, _buchuarr) == 0)//不出号匹配
                             {
@@ -484,8 +482,8 @@ namespace SSQWinner
         {
             WoDeZhangHu _wdzh = new WoDeZhangHu();
             // The account dialog's fields are filled from this form's account state. The
-            // registration flag is shown as 是 or 否, and dates and counts are converted with
-            // ToString.
+            // registration flag is shown as 是 or 否, and the start and end dates are
+            // converted with ToString.
             _wdzh.qc_txt.Text = this.QuanCheng;
             if (this.ShiFouZhuCe)
             {
@@ -498,8 +496,8 @@ namespace SSQWinner
             _wdzh.zcksrq_txt.Text = this.StartDate.ToString();
             _wdzh.zcjsrq_txt.Text = this.EndDate.ToString();
             _wdzh.tjr_txt.Text = this.TuiJianRen;
-            _wdzh.zhsqrq_txt.Text = this.RegDate.ToString();
-            _wdzh.wdjf_txt.Text = this.LoginCount.ToString();
+            _wdzh.zhsqrq_txt.Text = this.RegDate;
+            _wdzh.wdjf_txt.Text = this.LoginCount;
             // Opened modally, so the main form waits until the account dialog is closed.
             _wdzh.ShowDialog();
         }

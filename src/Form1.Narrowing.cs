@@ -586,7 +586,7 @@ namespace SSQWinner
                                                                                                                 redStrv[i] = Redarr[i].ToString();
                                                                                                             }
                                                                                                         }
-                                                                                                        dr["号码"] = redStrv[0].ToString() + " " + redStrv[1].ToString() + " " + redStrv[2].ToString() + " " + redStrv[3].ToString() + " " + redStrv[4].ToString() + " " + redStrv[5].ToString();
+                                                                                                        dr["号码"] = redStrv[0] + " " + redStrv[1] + " " + redStrv[2] + " " + redStrv[3] + " " + redStrv[4] + " " + redStrv[5];
                                                                                                         suoshuitiaojianjieguodt.Rows.Add(dr);
                                                                                                         resultno++;
                                                                                                         #endregion
@@ -684,7 +684,7 @@ namespace SSQWinner
                                                                                 redStrv[j] = Redarr[j].ToString();
                                                                             }
                                                                         }
-                                                                        dr["号码"] = redStrv[0].ToString() + " " + redStrv[1].ToString() + " " + redStrv[2].ToString() + " " + redStrv[3].ToString() + " " + redStrv[4].ToString() + " " + redStrv[5].ToString();
+                                                                        dr["号码"] = redStrv[0] + " " + redStrv[1] + " " + redStrv[2] + " " + redStrv[3] + " " + redStrv[4] + " " + redStrv[5];
                                                                         suoshuitiaojianjieguodt.Rows.Add(dr);
                                                                         resultno++;
                                                                         #endregion
@@ -943,7 +943,7 @@ namespace SSQWinner
                         dr["序号"] = count + 1;
                         // Only the first six space-separated fields are kept and rejoined with single
                         // spaces. A line like "01 02 03 04 05 06 07" loses its seventh field.
-                        dr["号码"] = ReadStrArr[0].ToString() + " " + ReadStrArr[1].ToString() + " " + ReadStrArr[2].ToString() + " " + ReadStrArr[3].ToString() + " " + ReadStrArr[4].ToString() + " " + ReadStrArr[5].ToString();
+                        dr["号码"] = ReadStrArr[0] + " " + ReadStrArr[1] + " " + ReadStrArr[2] + " " + ReadStrArr[3] + " " + ReadStrArr[4] + " " + ReadStrArr[5];
                         dt.Rows.Add(dr);
                         count++;
                         readline = sr.ReadLine();
@@ -1028,7 +1028,7 @@ namespace SSQWinner
                 // kept as a string.
                 for (int i = 0; i < danma_txt.Text.Trim().Split(' ').Length; i++)
                 {
-                    danmaList.Add(danma_txt.Text.Trim().Split(' ')[i].ToString());
+                    danmaList.Add(danma_txt.Text.Trim().Split(' ')[i]);
                 }
                 // Later duplicates are removed by string equality, so "05 08 05" becomes "05 08".
                 // The j-- re-examines the element that shifted into the removed slot. "5" and "05"

@@ -50,9 +50,9 @@ namespace SSQWinner {
 					//同尾数
 					config9 = tw0_cb.Checked.ToString() + "," + tw1_cb.Checked.ToString() + "," + tw2_cb.Checked.ToString() + "," + tw3_cb.Checked.ToString() + "," + tw4_cb.Checked.ToString() + "," + tw5_cb.Checked.ToString() + "," + tw6_cb.Checked.ToString();
 					//红球和
-					config10 = hz1_cb.Text.ToString() + "," + hz2_cb.Text.ToString();
+					config10 = hz1_cb.Text + "," + hz2_cb.Text;
 					//跨度
-					config11 = kd1_cb.Text.ToString() + "," + kd2_cb.Text.ToString();
+					config11 = kd1_cb.Text + "," + kd2_cb.Text;
 					//区间比
 					config12 = qujianbi_txt.Text;
 					// Ten values, one per box hzw0 to hzw9, like the ac line.
