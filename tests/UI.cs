@@ -1,4 +1,4 @@
-// 测试用：在STA线程里跑窗体，用计时器依次应答弹出的模态对话框（见 MONO.md）
+// 测试用：在STA线程里跑窗体，用计时器依次应答弹出的模态对话框
 using System;
 using System.Collections.Generic;
 using System.IO;
